@@ -1,14 +1,16 @@
 using System;
-using Common.Vendor;
 using Xunit;
 
-public class VendorInformationTests
+namespace Common.Vendor.Tests
 {
-    [Fact]
-    public void ActiveVendorIsNamedBrandWithMacPrefixAndHomepage()
+    public class VendorInformationTests
     {
-        Assert.Equal(Vendors.EVNEDOR, VendorInformation.Vendor);
-        Assert.Equal(3, VendorInformation.VendorMAC.Length);
-        Assert.True(Uri.IsWellFormedUriString(VendorInformation.VendorHomepage, UriKind.Absolute));
+        [Fact]
+        public void ActiveVendorIsNamedBrandWithMacPrefixAndHomepage()
+        {
+            Assert.Equal(Vendors.EVNEDOR, VendorInformation.Vendor);
+            Assert.Equal(3, VendorInformation.VendorMAC.Length);
+            Assert.True(Uri.IsWellFormedUriString(VendorInformation.VendorHomepage, UriKind.Absolute));
+        }
     }
 }
